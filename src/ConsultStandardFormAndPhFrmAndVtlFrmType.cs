@@ -5,7 +5,6 @@ using java.lang;
 using java.util;
 using javax.xml.bind.annotation;
 using ikvm.@internal;
-using ikvm.lang;
 using System.Runtime.Serialization;
 using System.Security;
 using Serializable = java.io.Serializable;

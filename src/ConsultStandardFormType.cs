@@ -1,5 +1,4 @@
 using ikvm.@internal;
-using ikvm.lang;
 using java.io;
 using java.lang;
 using java.util;

@@ -4,10 +4,10 @@ namespace be.belvilio.ehealth.dics.protocol.v5
 
     [global::System.Serializable]
     [global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] {
-        new global::javax.xml.bind.annotation.XmlAccessorType(@"FIELD")})]
+        global::javax.xml.bind.annotation.XmlAccessType.FIELD})]
     [global::javax.xml.bind.annotation.XmlTypeAttribute(Name=@"ConsultStandardSubstanceAndSubstanceType", PropOrder=new string[] {
         "substanceCodes"})]
-    public  partial class ConsultStandardSubstanceAndSubstanceType : global::be.belvilio.ehealth.dics.protocol.v5.ConsultStandardSubstanceType, global::java.io.Serializable
+    public  partial class ConsultStandardSubstanceAndSubstanceType : global::be.belvilio.ehealth.dics.protocol.v5.ConsultStandardSubstanceType, global::java.io.Serializable.__Interface
     {
         // Keep this value stable while the field layout stays compatible with Java serialization.
         private const long serialVersionUID = 1L;

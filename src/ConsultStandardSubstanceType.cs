@@ -3,14 +3,14 @@ namespace be.belvilio.ehealth.dics.protocol.v5
 
     [global::System.Serializable]
     [global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] {
-        new global::javax.xml.bind.annotation.XmlAccessorType(@"FIELD")})]
+        global::javax.xml.bind.annotation.XmlAccessType.FIELD})]
     [global::javax.xml.bind.annotation.XmlTypeAttribute(Name=@"ConsultStandardSubstanceType", PropOrder=new string[] {
         "name",
         "definition",
         "url"})]
     [global::javax.xml.bind.annotation.XmlSeeAlsoAttribute(new object[] {
         typeof(be.belvilio.ehealth.dics.protocol.v5.ConsultStandardSubstanceAndSubstanceType)})]
-    public partial class ConsultStandardSubstanceType : global::System.Object, global::java.io.Serializable
+    public partial class ConsultStandardSubstanceType : global::System.Object, global::java.io.Serializable.__Interface
     {
         private const long serialVersionUID = 1L;
         // Elements are written in PropOrder sequence Name, Definition, Url; reordering PropOrder

@@ -4,7 +4,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
 
     [global::System.Serializable]
     [global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] {
-        new global::javax.xml.bind.annotation.XmlAccessorType(@"FIELD")})]
+        global::javax.xml.bind.annotation.XmlAccessType.FIELD})]
     [global::javax.xml.bind.annotation.XmlTypeAttribute(Name=@"ConsultSupplyProblemType", PropOrder=new string[] {
         "expectedEndOn",
         "reportedBy",
@@ -17,7 +17,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         "additionalInformation",
         "impact",
         "additionalFields"})]
-    public  partial class ConsultSupplyProblemType : global::System.Object, global::java.io.Serializable
+    public  partial class ConsultSupplyProblemType : global::System.Object, global::java.io.Serializable.__Interface
     {
         private const long serialVersionUID = 1L;
         // Joda DateTime values go through XmlDateAdapter as xs:date strings, so any time-of-day

@@ -4,12 +4,12 @@ namespace be.belvilio.ehealth.dics.protocol.v5
 
     [global::System.Serializable]
     [global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] {
-        new global::javax.xml.bind.annotation.XmlAccessorType(@"FIELD")})]
+        global::javax.xml.bind.annotation.XmlAccessType.FIELD})]
     [global::javax.xml.bind.annotation.XmlTypeAttribute(Name=@"ConsultTemporaryDurationDetailsType", PropOrder=new string[] {
         "note",
         "userProvided",
         "duration"})]
-    public  partial class ConsultTemporaryDurationDetailsType : global::System.Object, global::java.io.Serializable
+    public  partial class ConsultTemporaryDurationDetailsType : global::System.Object, global::java.io.Serializable.__Interface
     {
         private const long serialVersionUID = 1L;
         [global::javax.xml.bind.annotation.XmlElementAttribute(Name="Note")]

@@ -4,10 +4,10 @@ namespace be.belvilio.ehealth.dics.protocol.v5
 
     [global::System.Serializable]
     [global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] {
-        new global::javax.xml.bind.annotation.XmlAccessorType(@"FIELD")})]
+        global::javax.xml.bind.annotation.XmlAccessType.FIELD})]
     [global::javax.xml.bind.annotation.XmlTypeAttribute(Name=@"ConsultTextType", PropOrder=new string[] {
         "texts"})]
-    public  partial class ConsultTextType : global::System.Object, global::java.io.Serializable
+    public  partial class ConsultTextType : global::System.Object, global::java.io.Serializable.__Interface
     {
         private const long serialVersionUID = 1L;
         // Text is marked required, meaning at least one entry is expected, but an empty list is

@@ -1,0 +1,20 @@
+using System;
+using System.Runtime.Serialization;
+using IKVM.Attributes;
+
+namespace be.belvilio.ehealth.dics.protocol.v5
+{
+    [Serializable]
+    public class FindReferencesRequest:DicsRequestType
+    {
+        public FindReferencesRequest()
+        {
+
+        }
+        // Restored wholly by the DicsRequestType base constructor.
+        [HideFromJava]
+        protected FindReferencesRequest(SerializationInfo c, StreamingContext d) : base(c, d)
+        {
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+using System.Runtime.Serialization;
+using ikvm.@internal;
+using IKVM.Attributes;
+using java.io;
+using javax.xml.bind.annotation;
+using Object = java.lang.Object;
+
+namespace be.belvilio.ehealth.commons.protocol.v2
+{
+    /// <summary>
+    /// Common base of every response of the protocol; its serialization writes and restores the
+    /// fields of the subclasses too.
+    /// </summary>
+    [XmlAccessorType(XmlAccessType.FIELD)]
+    [XmlType(Name = "ResponseType")]
+    [Serializable]
+    [Implements(new string[] { "java.io.Serializable" })]
+    public class ResponseType:Object,Serializable.__Interface, ISerializable
+    {
+        public ResponseType()
+        {
+
+        }
+        // Routes .NET serialization through Java writeObject, which writes the fields of the
+        // runtime class and of all its bases.
+        [HideFromJava]
+        [System.Security.SecurityCritical]
+        protected virtual void GetObjectData(SerializationInfo c, StreamingContext d)
+        {
+            Serialization.writeObject(this, c);
+        }
+
+        void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+        {
+            GetObjectData(p0, p1);
+        }
+
+        // Deserialization constructor that every subclass chains to; it restores what
+        // GetObjectData wrote, the subclass's fields included.
+        [HideFromJava]
+        protected ResponseType(SerializationInfo c, StreamingContext d)
+        {
+            Serialization.readObject(this, c);
+        }
+    }
+}
