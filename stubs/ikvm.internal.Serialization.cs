@@ -2,6 +2,7 @@
 // here. writeObject stores every instance field of the object's runtime class and of all its base
 // classes in the SerializationInfo; readObject sets them back on the instance being built.
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.Serialization;
 
@@ -14,22 +15,28 @@ namespace ikvm.@internal
 
         public static void writeObject(object obj, SerializationInfo info)
         {
-            for (Type type = obj.GetType(); type != typeof(object); type = type.BaseType)
+            foreach (FieldInfo field in InstanceFields(obj))
             {
-                foreach (FieldInfo field in type.GetFields(DeclaredInstanceFields))
-                {
-                    info.AddValue(Key(field), field.GetValue(obj), field.FieldType);
-                }
+                info.AddValue(Key(field), field.GetValue(obj), field.FieldType);
             }
         }
 
         public static void readObject(object obj, SerializationInfo info)
         {
+            foreach (FieldInfo field in InstanceFields(obj))
+            {
+                field.SetValue(obj, info.GetValue(Key(field), field.FieldType));
+            }
+        }
+
+        // The instance fields of the object's runtime class and of all its base classes.
+        private static IEnumerable<FieldInfo> InstanceFields(object obj)
+        {
             for (Type type = obj.GetType(); type != typeof(object); type = type.BaseType)
             {
                 foreach (FieldInfo field in type.GetFields(DeclaredInstanceFields))
                 {
-                    field.SetValue(obj, info.GetValue(Key(field), field.FieldType));
+                    yield return field;
                 }
             }
         }

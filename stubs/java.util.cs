@@ -1,5 +1,5 @@
 // Stand-in for the java.util lists of IKVM's Java class library, which is not served here. The
-// lists hand their elements on to System.Collections.
+// lists hand their elements on to System.Collections.Generic.
 using System;
 
 namespace java.util
@@ -18,26 +18,10 @@ namespace java.util
         int size();
     }
 
+    // The raw list: the generic one over object.
     [Serializable]
-    public class ArrayList : List
+    public class ArrayList : ArrayList<object>, List
     {
-        private readonly System.Collections.ArrayList elements = new System.Collections.ArrayList();
-
-        public bool add(object element)
-        {
-            elements.Add(element);
-            return true;
-        }
-
-        public object get(int index)
-        {
-            return elements[index];
-        }
-
-        public int size()
-        {
-            return elements.Count;
-        }
     }
 
     [Serializable]
