@@ -1,3 +1,4 @@
+using System.Globalization;
 using org.joda.time;
 using Xunit;
 
@@ -59,6 +60,14 @@ namespace be.belvilio.ehealth.dics.protocol.v5.Tests
             Assert.Same(date, requestBack.getSearchDate());
             Assert.Same(date, responseBack.getSearchDate());
             Assert.Equal("0a1b2c3d", responseBack.getSamId());
+            // The date reads back as ISO-8601 text in the Gregorian calendar whatever the culture.
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+            string text;
+            try { text = requestBack.getSearchDate().ToString(); }
+            finally { CultureInfo.CurrentCulture = culture; }
+            var read = System.DateTimeOffset.Parse(text, CultureInfo.InvariantCulture);
+            Assert.InRange(System.DateTimeOffset.Now - read, System.TimeSpan.Zero, System.TimeSpan.FromMinutes(1));
         }
     }
 }
