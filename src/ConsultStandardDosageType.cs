@@ -312,9 +312,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
 		[HideFromJava]
 		public static implicit operator Serializable(ConsultStandardDosageType c)
 		{
-			Serializable d;
-			d.__n419d09ce27d40ccf8a2fb2a7 = c;
-			return d;
+			return Serializable.Cast(c);
 		}
 		
 		// This delegates .NET serialization to IKVM's Java serialization of every field.

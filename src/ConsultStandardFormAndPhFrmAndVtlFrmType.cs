@@ -75,9 +75,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
 		[HideFromJava]
 		public static implicit operator Serializable(ConsultStandardFormAndPhFrmAndVtlFrmType c)
 		{
-			Serializable d;
-			d.__n419d09ce27d40ccf8a2fb2a7 = c;
-			return d;
+			return Serializable.Cast(c);
 		}
 		
 		// The base constructor restores all fields, including the two lists declared here, through

@@ -139,9 +139,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
 		[HideFromJava]
 		public static implicit operator Serializable(ConsultStandardFormType c)
 		{
-			Serializable d;
-			d.__n419d09ce27d40ccf8a2fb2a7 = c;
-			return d;
+			return Serializable.Cast(c);
 		}
 		
 		// Subclasses inherit this override, and it serializes both base and subclass fields.

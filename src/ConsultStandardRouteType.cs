@@ -138,9 +138,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
 		[HideFromJava]
 		public static implicit operator Serializable(ConsultStandardRouteType c)
 		{
-			Serializable d;
-			d.__n419d09ce27d40ccf8a2fb2a7 = c;
-			return d;
+			return Serializable.Cast(c);
 		}
 		
 		// This override handles serialization for the subtype as well, through IKVM's Java

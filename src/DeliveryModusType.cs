@@ -61,9 +61,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         [HideFromJava]
         public static implicit operator Serializable(DeliveryModusType c)
         {
-            Serializable d;
-            d.__n419d09ce27d40ccf8a2fb2a7 = c;
-            return d;
+            return Serializable.Cast(c);
         }
 
         // Both .NET serialization directions go through the Java serialization machinery, so the

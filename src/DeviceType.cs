@@ -91,9 +91,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         [HideFromJava]
         public static implicit operator Serializable(DeviceType c)
         {
-            Serializable d;
-            d.__n419d09ce27d40ccf8a2fb2a7 = c;
-            return d;
+            return Serializable.Cast(c);
         }
 
         // Routes .NET serialization through Java writeObject so both worlds share one field

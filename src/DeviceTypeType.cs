@@ -90,9 +90,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         [HideFromJava]
         public static implicit operator Serializable(DeviceTypeType c)
         {
-            Serializable d;
-            d.__n419d09ce27d40ccf8a2fb2a7 = c;
-            return d;
+            return Serializable.Cast(c);
         }
 
         // Delegates to Java serialization so .NET and Java serialization write the same fields.

@@ -67,9 +67,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         [HideFromJava]
         public static implicit operator Serializable(DicsRequestType c)
         {
-            Serializable d;
-            d.__n419d09ce27d40ccf8a2fb2a7 = c;
-            return d;
+            return Serializable.Cast(c);
         }
 
         // Deserialization is handled entirely by the RequestType base constructor; this type adds

@@ -84,9 +84,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         [HideFromJava]
         public static implicit operator Serializable(DicsResponseType c)
         {
-            Serializable d;
-            d.__n419d09ce27d40ccf8a2fb2a7 = c;
-            return d;
+            return Serializable.Cast(c);
         }
 
         // Relies wholly on the ResponseType base constructor to restore state.

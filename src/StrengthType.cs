@@ -57,9 +57,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         // java.io.Serializable is expected.
         [IKVM.Attributes.HideFromJavaAttribute()]
         public static implicit operator java.io.Serializable(StrengthType t){
-            java.io.Serializable __dummy;
-            __dummy.__n419d09ce27d40ccf8a2fb2a7 = t;
-            return __dummy;
+            return java.io.Serializable.Cast(t);
         }
         
         // .NET serialization is routed through the Java serialization machinery, so the field

@@ -87,9 +87,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         // Lets the instance be handed to Java APIs that take java.io.Serializable.
         [IKVM.Attributes.HideFromJavaAttribute()]
         public static implicit operator java.io.Serializable(Substance t){
-            java.io.Serializable __dummy;
-            __dummy.__n419d09ce27d40ccf8a2fb2a7 = t;
-            return __dummy;
+            return java.io.Serializable.Cast(t);
         }
         
         // Delegates .NET serialization to IKVM's Java serialization writer, so the Java field set

@@ -105,9 +105,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
 
         [IKVM.Attributes.HideFromJavaAttribute()]
         public static implicit operator java.io.Serializable(SubstanceWithStandardsType t){
-            java.io.Serializable __dummy;
-            __dummy.__n419d09ce27d40ccf8a2fb2a7 = t;
-            return __dummy;
+            return java.io.Serializable.Cast(t);
         }
         
         // Serialization goes through IKVM's Java writer, so the field set defines the stored form.

@@ -69,9 +69,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         // Adapts the instance for APIs taking java.io.Serializable.
         [IKVM.Attributes.HideFromJavaAttribute()]
         public static implicit operator java.io.Serializable(SynonymType t){
-            java.io.Serializable __dummy;
-            __dummy.__n419d09ce27d40ccf8a2fb2a7 = t;
-            return __dummy;
+            return java.io.Serializable.Cast(t);
         }
         
         [IKVM.Attributes.HideFromJavaAttribute()]

@@ -53,9 +53,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         // Exposes the instance as java.io.Serializable to Java-side code.
         [IKVM.Attributes.HideFromJavaAttribute()]
         public static implicit operator java.io.Serializable(TextType t){
-            java.io.Serializable __dummy;
-            __dummy.__n419d09ce27d40ccf8a2fb2a7 = t;
-            return __dummy;
+            return java.io.Serializable.Cast(t);
         }
         
         [IKVM.Attributes.HideFromJavaAttribute()]

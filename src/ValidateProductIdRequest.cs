@@ -38,9 +38,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         // Adapts the request for APIs taking java.io.Serializable.
         [IKVM.Attributes.HideFromJavaAttribute()]
         public static implicit operator java.io.Serializable(ValidateProductIdRequest t){
-            java.io.Serializable __dummy;
-            __dummy.__n419d09ce27d40ccf8a2fb2a7 = t;
-            return __dummy;
+            return java.io.Serializable.Cast(t);
         }
         
         // Deserialization is handled by the RequestType constructor, including this subclass's

@@ -55,9 +55,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         // Lets the response be used where java.io.Serializable is expected.
         [IKVM.Attributes.HideFromJavaAttribute()]
         public static implicit operator java.io.Serializable(ValidateProductIdResponse t){
-            java.io.Serializable __dummy;
-            __dummy.__n419d09ce27d40ccf8a2fb2a7 = t;
-            return __dummy;
+            return java.io.Serializable.Cast(t);
         }
         
         // The ResponseType constructor restores all fields, this class's included.

@@ -37,9 +37,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         // Wraps the request for APIs taking java.io.Serializable.
         [IKVM.Attributes.HideFromJavaAttribute()]
         public static implicit operator java.io.Serializable(ValidateSamIdRequest t){
-            java.io.Serializable __dummy;
-            __dummy.__n419d09ce27d40ccf8a2fb2a7 = t;
-            return __dummy;
+            return java.io.Serializable.Cast(t);
         }
         
         // Deserialization is delegated entirely to the RequestType constructor.

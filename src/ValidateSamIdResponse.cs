@@ -55,9 +55,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         // Exposes the response as java.io.Serializable for Java-side callers.
         [IKVM.Attributes.HideFromJavaAttribute()]
         public static implicit operator java.io.Serializable(ValidateSamIdResponse t){
-            java.io.Serializable __dummy;
-            __dummy.__n419d09ce27d40ccf8a2fb2a7 = t;
-            return __dummy;
+            return java.io.Serializable.Cast(t);
         }
         
         // Base ResponseType handles restoring fields, including date and consultationType.

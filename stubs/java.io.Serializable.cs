@@ -4,7 +4,7 @@ namespace java.io
 {
     public struct Serializable
     {
-        public object __n419d09ce27d40ccf8a2fb2a7;
+        public object __ref;
 
         public interface __Interface
         {
@@ -12,9 +12,7 @@ namespace java.io
 
         public static Serializable Cast(object obj)
         {
-            Serializable wrapped;
-            wrapped.__n419d09ce27d40ccf8a2fb2a7 = obj;
-            return wrapped;
+            return new Serializable { __ref = obj };
         }
     }
 }

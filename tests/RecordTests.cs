@@ -36,8 +36,8 @@ namespace be.belvilio.ehealth.dics.protocol.v5.Tests
 
             java.io.Serializable wrapped = request;
 
-            Assert.Same(request, wrapped.__n419d09ce27d40ccf8a2fb2a7);
-            Assert.Same(substance, java.io.Serializable.Cast(substance).__n419d09ce27d40ccf8a2fb2a7);
+            Assert.Same(request, wrapped.__ref);
+            Assert.Same(substance, java.io.Serializable.Cast(substance).__ref);
         }
 
         [Fact]
