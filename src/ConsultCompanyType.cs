@@ -356,8 +356,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         [Signature("()Ljava/util/List<Lbe/belvilio/ehealth/dics/protocol/v5/AdditionalFieldsType;>;")]
         public virtual global::java.util.List getAdditionalFields()
         {
-            // The cast to object makes this a plain reference check for null.
-            if ((global::System.Object)additionalFields == null)
+            if (additionalFields == null)
             {
                 additionalFields = new global::java.util.ArrayList();
             }

@@ -120,7 +120,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
 		{
 			if (this.indications == null)
 			{
-				this.indications = (global::java.util.List) new global::java.util.ArrayList();
+				this.indications = new global::java.util.ArrayList();
 			}
 			return this.indications;
 		}
@@ -133,7 +133,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
 		{
 			if (this.standardDosageParamBounds == null)
 			{
-				this.standardDosageParamBounds = (global::java.util.List) new global::java.util.ArrayList();
+				this.standardDosageParamBounds = new global::java.util.ArrayList();
 			}
 			return this.standardDosageParamBounds;
 		}
@@ -182,7 +182,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
 		{
 			if (this.routeOfAdministrationCodes == null)
 			{
-				this.routeOfAdministrationCodes = (global::java.util.List) new global::java.util.ArrayList();
+				this.routeOfAdministrationCodes = new global::java.util.ArrayList();
 			}
 			return this.routeOfAdministrationCodes;
 		}

@@ -55,7 +55,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
 		{
 			if (this.pharmaceuticalFormCodes == null)
 			{
-				this.pharmaceuticalFormCodes = (global::java.util.List) new global::java.util.ArrayList();
+				this.pharmaceuticalFormCodes = new global::java.util.ArrayList();
 			}
 			return this.pharmaceuticalFormCodes;
 		}
@@ -66,7 +66,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
 		{
 			if (this.virtualFormCodes == null)
 			{
-				this.virtualFormCodes = (global::java.util.List) new global::java.util.ArrayList();
+				this.virtualFormCodes = new global::java.util.ArrayList();
 			}
 			return this.virtualFormCodes;
 		}

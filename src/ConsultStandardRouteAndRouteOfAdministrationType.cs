@@ -50,7 +50,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
 		{
 			if (this.routeOfAdministrationCodes == null)
 			{
-				this.routeOfAdministrationCodes = (global::java.util.List) new global::java.util.ArrayList();
+				this.routeOfAdministrationCodes = new global::java.util.ArrayList();
 			}
 			return this.routeOfAdministrationCodes;
 		}

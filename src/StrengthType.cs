@@ -11,7 +11,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
     {
         // Kept at 1 so instances written by Java serialization stay readable; changing it breaks
         // reading previously stored streams.
-        private const long serialVersionUID = (long)1;
+        private const long serialVersionUID = 1L;
         
         // Required in the schema, but the setter accepts null and nothing here checks it, so a
         // null only surfaces when marshalling or validating.
@@ -23,13 +23,13 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         [javax.xml.bind.annotation.XmlElementAttribute(new object[]{(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "Denominator", "required", true})]
         protected internal global::be.belvilio.ehealth.dics.protocol.v5.QuantityType denominator;
         
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)45)]
+        [IKVM.Attributes.LineNumberTableAttribute(45)]
         public StrengthType() : 
                 base()
         {
         }
         
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)64)]
+        [IKVM.Attributes.LineNumberTableAttribute(64)]
         public virtual global::be.belvilio.ehealth.dics.protocol.v5.QuantityType getNumerator()
         {
             return numerator;
@@ -41,7 +41,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
             numerator = value;
         }
         
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)88)]
+        [IKVM.Attributes.LineNumberTableAttribute(88)]
         public virtual global::be.belvilio.ehealth.dics.protocol.v5.QuantityType getDenominator()
         {
             return denominator;

@@ -10,7 +10,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
     public class Substance : global::java.lang.Object, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
     {
         // Must stay 1 for compatibility with streams already written by Java serialization.
-        private const long serialVersionUID = (long)1;
+        private const long serialVersionUID = 1L;
         
         // Optional element; null means ChemicalForm is omitted from the XML.
         [javax.xml.bind.annotation.XmlElementAttribute(new object[]{(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "ChemicalForm"})]
@@ -30,13 +30,13 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         [javax.xml.bind.annotation.XmlAttributeAttribute(new object[]{(byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "Code", "required", true})]
         protected internal string code;
         
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)49)]
+        [IKVM.Attributes.LineNumberTableAttribute(49)]
         public Substance() : 
                 base()
         {
         }
 
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)72)]
+        [IKVM.Attributes.LineNumberTableAttribute(72)]
         public virtual string getChemicalForm()
         {
             return chemicalForm;
@@ -48,7 +48,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
             chemicalForm = value;
         }
         
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)96)]
+        [IKVM.Attributes.LineNumberTableAttribute(96)]
         public virtual global::be.belvilio.ehealth.dics.protocol.v5.ConsultTextType getName()
         {
             return name;
@@ -60,7 +60,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
             name = value;
         }
         
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)120)]
+        [IKVM.Attributes.LineNumberTableAttribute(120)]
         public virtual global::be.belvilio.ehealth.dics.protocol.v5.ConsultTextType getNote()
         {
             return note;
@@ -72,7 +72,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
             note = value;
         }
         
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)144)]
+        [IKVM.Attributes.LineNumberTableAttribute(144)]
         public virtual string getCode()
         {
             return code;

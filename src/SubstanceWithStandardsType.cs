@@ -10,7 +10,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
     public class SubstanceWithStandardsType : global::java.lang.Object, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
     {
         // Kept at 1; altering it makes earlier serialized instances unreadable.
-        private const long serialVersionUID = (long)1;
+        private const long serialVersionUID = 1L;
         
         // Optional; null omits the element.
         [javax.xml.bind.annotation.XmlElementAttribute(new object[]{(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "ChemicalForm"})]
@@ -35,13 +35,13 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         [javax.xml.bind.annotation.XmlAttributeAttribute(new object[]{(byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "Code", "required", true})]
         protected internal string code;
         
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)53)]
+        [IKVM.Attributes.LineNumberTableAttribute(53)]
         public SubstanceWithStandardsType() : 
                 base()
         {
         }
         
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)78)]
+        [IKVM.Attributes.LineNumberTableAttribute(78)]
         public virtual string getChemicalForm()
         {
             return chemicalForm;
@@ -53,7 +53,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
             chemicalForm = value;
         }
         
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)102)]
+        [IKVM.Attributes.LineNumberTableAttribute(102)]
         public virtual global::be.belvilio.ehealth.dics.protocol.v5.ConsultTextType getName()
         {
             return name;
@@ -65,7 +65,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
             name = value;
         }
         
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)126)]
+        [IKVM.Attributes.LineNumberTableAttribute(126)]
         public virtual global::be.belvilio.ehealth.dics.protocol.v5.ConsultTextType getNote()
         {
             return note;
@@ -91,7 +91,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
             return standardSubstances;
         }
 
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)179)]
+        [IKVM.Attributes.LineNumberTableAttribute(179)]
         public virtual string getCode()
         {
             return code;

@@ -9,7 +9,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
     public class SynonymType : global::java.lang.Object, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
     {
         // Stays 1 to keep previously serialized instances readable.
-        private const long serialVersionUID = (long)1;
+        private const long serialVersionUID = 1L;
         
         // Element text content rather than a child element; only one XmlValue field is allowed per
         // type, so adding content fields needs a different mapping.
@@ -24,13 +24,13 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         [javax.xml.bind.annotation.XmlAttributeAttribute(new object[]{(byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "Rank"})]
         protected internal global::java.lang.Integer rank;
         
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)43)]
+        [IKVM.Attributes.LineNumberTableAttribute(43)]
         public SynonymType() : 
                 base()
         {
         }
         
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)64)]
+        [IKVM.Attributes.LineNumberTableAttribute(64)]
         public virtual string getValue()
         {
             return value;
@@ -42,7 +42,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
             this.value = value;
         }
         
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)88)]
+        [IKVM.Attributes.LineNumberTableAttribute(88)]
         public virtual string getLang()
         {
             return lang;
@@ -54,7 +54,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
             lang = value;
         }
         
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)112)]
+        [IKVM.Attributes.LineNumberTableAttribute(112)]
         public virtual global::java.lang.Integer getRank()
         {
             return rank;

@@ -9,7 +9,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
     public class TextType : global::java.lang.Object, java.io.Serializable.__Interface, System.Runtime.Serialization.ISerializable
     {
         // Kept at 1 so stored serialized instances still load.
-        private const long serialVersionUID = (long)1;
+        private const long serialVersionUID = 1L;
         
         // Element text content; null or empty gives an element with no text.
         [javax.xml.bind.annotation.XmlValueAttribute(new object[]{(byte)64, "Ljavax/xml/bind/annotation/XmlValue;"})]
@@ -20,13 +20,13 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         [javax.xml.bind.annotation.XmlAttributeAttribute(new object[]{(byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "lang", "namespace", "http://www.w3.org/XML/1998/namespace", "required", true})]
         protected internal string lang;
         
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)42)]
+        [IKVM.Attributes.LineNumberTableAttribute(42)]
         public TextType() : 
                 base()
         {
         }
         
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)61)]
+        [IKVM.Attributes.LineNumberTableAttribute(61)]
         public virtual string getValue()
         {
             return value;
@@ -38,7 +38,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
             this.value = value;
         }
         
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)85)]
+        [IKVM.Attributes.LineNumberTableAttribute(85)]
         public virtual string getLang()
         {
             return lang;

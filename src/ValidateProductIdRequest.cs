@@ -10,20 +10,20 @@ namespace be.belvilio.ehealth.dics.protocol.v5
     public class ValidateProductIdRequest : be.belvilio.ehealth.commons.protocol.v2.RequestType, java.io.Serializable.__Interface
     {
         // Must stay 1 for compatibility with earlier serialized requests.
-        private const long serialVersionUID = (long)1;
+        private const long serialVersionUID = 1L;
         
         // Required element; setProductId does not check for null or empty, and no format check is
         // made here.
         [javax.xml.bind.annotation.XmlElementAttribute(new object[]{(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "ProductId", "required", true})]
         protected internal string productId;
         
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)46)]
+        [IKVM.Attributes.LineNumberTableAttribute(46)]
         public ValidateProductIdRequest() : 
                 base()
         {
         }
 
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)64)]
+        [IKVM.Attributes.LineNumberTableAttribute(64)]
         public virtual string getProductId()
         {
             return productId;

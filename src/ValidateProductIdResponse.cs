@@ -10,7 +10,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
     public class ValidateProductIdResponse : be.belvilio.ehealth.commons.protocol.v2.ResponseType, java.io.Serializable.__Interface
     {
         // Kept at 1 so previously serialized responses still deserialize.
-        private const long serialVersionUID = (long)1;
+        private const long serialVersionUID = 1L;
         
         // Held as a Joda DateTime but written as an xs:date string through XmlDateAdapter, so the
         // time-of-day part does not appear in the XML. Required; a null date is not checked by the
@@ -22,13 +22,13 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         [javax.xml.bind.annotation.XmlElementAttribute(new object[]{(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "Code", "required", true})]
         protected internal string code;
         
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)52)]
+        [IKVM.Attributes.LineNumberTableAttribute(52)]
         public ValidateProductIdResponse() : 
                 base()
         {
         }
 
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)74)]
+        [IKVM.Attributes.LineNumberTableAttribute(74)]
         public virtual global::org.joda.time.DateTime getDate()
         {
             return date;
@@ -40,7 +40,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
             date = value;
         }
         
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)98)]
+        [IKVM.Attributes.LineNumberTableAttribute(98)]
         public virtual string getCode()
         {
             return code;

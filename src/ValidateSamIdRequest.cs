@@ -9,20 +9,20 @@ namespace be.belvilio.ehealth.dics.protocol.v5
     public class ValidateSamIdRequest : be.belvilio.ehealth.commons.protocol.v2.RequestType, java.io.Serializable.__Interface
     {
         // Stays 1 to keep serialized requests compatible.
-        private const long serialVersionUID = (long)1;
+        private const long serialVersionUID = 1L;
         
         // Required in the schema, but setSamId accepts null or any string; checking the identifier
         // is left to the service.
         [javax.xml.bind.annotation.XmlElementAttribute(new object[]{(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "SamId", "required", true})]
         protected internal string samId;
         
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)46)]
+        [IKVM.Attributes.LineNumberTableAttribute(46)]
         public ValidateSamIdRequest() : 
                 base()
         {
         }
 
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)64)]
+        [IKVM.Attributes.LineNumberTableAttribute(64)]
         public virtual string getSamId()
         {
             return samId;

@@ -9,7 +9,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
     public class ValidateSamIdResponse : be.belvilio.ehealth.commons.protocol.v2.ResponseType, java.io.Serializable.__Interface
     {
         // Kept at 1 so stored responses remain readable.
-        private const long serialVersionUID = (long)1;
+        private const long serialVersionUID = 1L;
         
         // Joda DateTime written as an xs:date string via XmlDateAdapter, so any time of day is
         // dropped in the XML; attribute order differs from ValidateProductIdResponse but the
@@ -22,13 +22,13 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         [javax.xml.bind.annotation.XmlElementAttribute(new object[]{(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "ConsultationType", "required", true})]
         protected internal string consultationType;
         
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)52)]
+        [IKVM.Attributes.LineNumberTableAttribute(52)]
         public ValidateSamIdResponse() : 
                 base()
         {
         }
 
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)74)]
+        [IKVM.Attributes.LineNumberTableAttribute(74)]
         public virtual global::org.joda.time.DateTime getDate()
         {
             return date;
@@ -40,7 +40,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
             date = value;
         }
         
-        [IKVM.Attributes.LineNumberTableAttribute((ushort)98)]
+        [IKVM.Attributes.LineNumberTableAttribute(98)]
         public virtual string getConsultationType()
         {
             return consultationType;
