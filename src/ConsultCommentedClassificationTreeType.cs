@@ -13,7 +13,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         }
         // Restored wholly by the ConsultCommentedClassificationType base constructor.
         [HideFromJava]
-        protected ConsultCommentedClassificationTreeType(SerializationInfo c, StreamingContext d) : base(c, d)
+        protected ConsultCommentedClassificationTreeType(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }

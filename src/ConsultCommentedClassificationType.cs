@@ -187,9 +187,9 @@ namespace be.belvilio.ehealth.dics.protocol.v5
             global::ikvm.@internal.Serialization.writeObject(this, info);
         }
 
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo arg_0, global::System.Runtime.Serialization.StreamingContext arg_1)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            this.GetObjectData(arg_0, arg_1);
+            this.GetObjectData(info, context);
         }
 
         // Deserialization constructor paired with GetObjectData; it restores fields through the

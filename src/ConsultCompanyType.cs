@@ -424,9 +424,9 @@ namespace be.belvilio.ehealth.dics.protocol.v5
             global::ikvm.@internal.Serialization.writeObject(this, info);
         }
 
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            this.GetObjectData(p0, p1);
+            this.GetObjectData(info, context);
         }
 
         // Deserialization constructor paired with GetObjectData; both must use the same bridge for

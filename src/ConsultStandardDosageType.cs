@@ -326,9 +326,9 @@ namespace be.belvilio.ehealth.dics.protocol.v5
 		
 		// The explicit interface member routes to the virtual method so that subclasses serialize
 		// through one path.
-		void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 		
 		// This is the deserialization constructor that .NET serialization calls. Java-style field

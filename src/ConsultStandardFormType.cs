@@ -152,9 +152,9 @@ namespace be.belvilio.ehealth.dics.protocol.v5
 
 		// The explicit interface member forwards to the virtual method so that overrides are
 		// honoured.
-		void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 
 		// This is the deserialization constructor, and subclass deserialization constructors chain

@@ -151,9 +151,9 @@ namespace be.belvilio.ehealth.dics.protocol.v5
 		}
 
 		// Forwarding here keeps a single virtual serialization path.
-		void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 
 		// This is the deserialization constructor that the subtype chains to.

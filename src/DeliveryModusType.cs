@@ -68,22 +68,22 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         // fields written here are the ones Java serialization sees.
         [HideFromJava]
         [System.Security.SecurityCritical]
-        protected virtual void GetObjectData(SerializationInfo c, StreamingContext d)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            Serialization.writeObject(this, c);
+            Serialization.writeObject(this, info);
         }
 
-        void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+        void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
 
         // Deserialization constructor paired with GetObjectData; it must read what writeObject
         // wrote.
         [HideFromJava]
-        protected DeliveryModusType(SerializationInfo c, StreamingContext d)
+        protected DeliveryModusType(SerializationInfo info, StreamingContext context)
         {
-            Serialization.readObject(this, c);
+            Serialization.readObject(this, info);
         }
     }
 }

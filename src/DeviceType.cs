@@ -98,21 +98,21 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         // layout.
         [HideFromJava]
         [System.Security.SecurityCritical]
-        protected virtual void GetObjectData(SerializationInfo c, StreamingContext d)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            Serialization.writeObject(this, c);
+            Serialization.writeObject(this, info);
         }
 
-        void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+        void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
 
         // Counterpart of GetObjectData; field layout must match what writeObject produced.
         [HideFromJava]
-        protected DeviceType(SerializationInfo c, StreamingContext d)
+        protected DeviceType(SerializationInfo info, StreamingContext context)
         {
-            Serialization.readObject(this, c);
+            Serialization.readObject(this, info);
         }
     }
 }

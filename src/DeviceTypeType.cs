@@ -96,21 +96,21 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         // Delegates to Java serialization so .NET and Java serialization write the same fields.
         [HideFromJava]
         [System.Security.SecurityCritical]
-        protected virtual void GetObjectData(SerializationInfo c, StreamingContext d)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            Serialization.writeObject(this, c);
+            Serialization.writeObject(this, info);
         }
 
-        void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+        void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
 
         // Rebuilds fields via Java readObject, mirroring GetObjectData.
         [HideFromJava]
-        protected DeviceTypeType(SerializationInfo c, StreamingContext d)
+        protected DeviceTypeType(SerializationInfo info, StreamingContext context)
         {
-            Serialization.readObject(this, c);
+            Serialization.readObject(this, info);
         }
     }
 }

@@ -73,7 +73,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         // Deserialization is handled entirely by the RequestType base constructor; this type adds
         // no work of its own.
         [HideFromJava]
-        protected DicsRequestType(SerializationInfo c, StreamingContext d) : base(c, d)
+        protected DicsRequestType(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }

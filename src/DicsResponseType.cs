@@ -89,7 +89,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
 
         // Relies wholly on the ResponseType base constructor to restore state.
         [HideFromJava]
-        protected DicsResponseType(SerializationInfo c, StreamingContext d) : base(c, d)
+        protected DicsResponseType(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }

@@ -116,21 +116,21 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         // Routes .NET serialization through Java writeObject so both share one field layout.
         [HideFromJava]
         [System.Security.SecurityCritical]
-        protected virtual void GetObjectData(SerializationInfo c, StreamingContext d)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            Serialization.writeObject(this, c);
+            Serialization.writeObject(this, info);
         }
 
-        void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+        void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
 
         // Must read back what GetObjectData wrote via Java writeObject.
         [HideFromJava]
-        protected DomainType(SerializationInfo c, StreamingContext d)
+        protected DomainType(SerializationInfo info, StreamingContext context)
         {
-            Serialization.readObject(this, c);
+            Serialization.readObject(this, info);
         }
     }
 }

@@ -13,7 +13,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         }
         // Restored wholly by the DicsResponseType base constructor.
         [HideFromJava]
-        protected FindAmpResponse(SerializationInfo c, StreamingContext d) : base(c, d)
+        protected FindAmpResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }

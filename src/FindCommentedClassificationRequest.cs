@@ -13,7 +13,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         }
         // Restored wholly by the DicsRequestType base constructor.
         [HideFromJava]
-        protected FindCommentedClassificationRequest(SerializationInfo c, StreamingContext d) : base(c, d)
+        protected FindCommentedClassificationRequest(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }

@@ -13,7 +13,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         }
         // Restored wholly by the DicsResponseType base constructor.
         [HideFromJava]
-        protected FindCompoundingIngredientResponse(SerializationInfo c, StreamingContext d) : base(c, d)
+        protected FindCompoundingIngredientResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }

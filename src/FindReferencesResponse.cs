@@ -13,7 +13,7 @@ namespace be.belvilio.ehealth.dics.protocol.v5
         }
         // Restored wholly by the DicsResponseType base constructor.
         [HideFromJava]
-        protected FindReferencesResponse(SerializationInfo c, StreamingContext d) : base(c, d)
+        protected FindReferencesResponse(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }

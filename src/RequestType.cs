@@ -26,22 +26,22 @@ namespace be.belvilio.ehealth.commons.protocol.v2
         // runtime class and of all its bases.
         [HideFromJava]
         [System.Security.SecurityCritical]
-        protected virtual void GetObjectData(SerializationInfo c, StreamingContext d)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            Serialization.writeObject(this, c);
+            Serialization.writeObject(this, info);
         }
 
-        void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+        void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
 
         // Deserialization constructor that every subclass chains to; it restores what
         // GetObjectData wrote, the subclass's fields included.
         [HideFromJava]
-        protected RequestType(SerializationInfo c, StreamingContext d)
+        protected RequestType(SerializationInfo info, StreamingContext context)
         {
-            Serialization.readObject(this, c);
+            Serialization.readObject(this, info);
         }
     }
 }
